@@ -3,9 +3,17 @@ using UnityEngine;
 namespace Evvevo.Input {
 
 	public class DefaultHotkeyProperties {
+
+		public string keyGroupName;
+		public string keyCombinationName;
+		public KeyCode keyCode;
+		public EventModifiers modifiers;
+		public EventType type;
+		public bool active;
+		public bool visibleInEditor;
 		
 		/// <summary>
-		/// All arguments are discarded; the defaults take effect only through overload selection.
+		/// Keeps every argument in the field of the same name; those left out take their defaults.
 		/// </summary>
 		public DefaultHotkeyProperties (
 			string keyGroupName,
@@ -15,7 +23,15 @@ namespace Evvevo.Input {
 			EventType type = EventType.KeyDown,
 			bool active = true,
 			bool visibleInEditor = true
-		) {}
+		) {
+			this.keyGroupName = keyGroupName;
+			this.keyCombinationName = keyCombinationName;
+			this.keyCode = keyCode;
+			this.modifiers = modifiers;
+			this.type = type;
+			this.active = active;
+			this.visibleInEditor = visibleInEditor;
+		}
 
 		public DefaultHotkeyProperties () {}
 	}

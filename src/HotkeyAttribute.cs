@@ -8,9 +8,11 @@ namespace Evvevo.Input {
     /// </summary>
     [System.AttributeUsage( AttributeTargets.Method )]
 	public class HotkeyAttribute : Attribute {
+
+		public readonly DefaultHotkeyProperties defaultProperties;
 		
 		/// <summary>
-		/// The arguments are not stored, so reflection can find the attribute but not read its
+		/// The arguments are stored in defaultProperties, so reflection can find the attribute and read its
 		/// values.
 		/// </summary>
 		public HotkeyAttribute (
@@ -20,9 +22,11 @@ namespace Evvevo.Input {
 			EventModifiers modifiers = EventModifiers.None,
 			EventType type = EventType.KeyDown,
 			bool active = true
-		) {}
+		) : this( new DefaultHotkeyProperties( keyGroupName, keyCombinationName, keyCode, modifiers, type, active ) ) {}
 
-		public HotkeyAttribute ( DefaultHotkeyProperties defaultProperties ) {}
+		public HotkeyAttribute ( DefaultHotkeyProperties defaultProperties ) {
+			this.defaultProperties = defaultProperties;
+		}
 
 	}
 
