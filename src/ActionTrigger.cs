@@ -3,9 +3,15 @@ using UnityEngine;
 namespace Evvevo.Input {
 
 	/// <summary>
-	/// Carries no state or members, so every instance is interchangeable with any other.
+	/// Carries the DefaultHotkeyProperties that it was made for.
 	/// </summary>
 	public class ActionTrigger {
+
+		public readonly DefaultHotkeyProperties properties;
+
+		public ActionTrigger ( DefaultHotkeyProperties properties ) {
+			this.properties = properties;
+		}
 
 	}
 

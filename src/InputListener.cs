@@ -1,13 +1,19 @@
+using System.Collections.Generic;
 using UnityEngine;
 
 namespace Evvevo.Input {
 	public class InputListener
 	{
+		private static Dictionary<(string, string), ActionTrigger> actions = new Dictionary<(string, string), ActionTrigger>();
+
 		/// <summary>
-		/// Returns a new trigger on every call, even for identical arguments.
+		/// Returns the trigger kept for its key group and combination name, made by the first call for them.
 		/// </summary>
 		public static ActionTrigger GetAction ( DefaultHotkeyProperties actionDefault ) {
-			return new ActionTrigger();
+			var names = ( actionDefault.keyGroupName, actionDefault.keyCombinationName );
+			if ( !actions.TryGetValue( names, out var trigger ) )
+				actions[names] = trigger = new ActionTrigger( actionDefault );
+			return trigger;
 		}
 
 		/// <summary>

@@ -17,4 +17,13 @@ public class HotkeyTests {
 			( properties.keyGroupName, properties.keyCombinationName, properties.keyCode, properties.modifiers, properties.type, properties.active, properties.visibleInEditor )
 		);
 	}
+
+	[Fact]
+	public void GetActionKeepsOneTriggerPerAction () {
+		var first = InputListener.GetAction( "Test", "Save", KeyCode.S );
+		Assert.Same( first, InputListener.GetAction( new DefaultHotkeyProperties( "Test", "Save" ) ) );
+		Assert.Equal( KeyCode.S, first.properties.keyCode );
+		Assert.NotSame( first, InputListener.GetAction( "Test", "Load" ) );
+		Assert.NotSame( first, InputListener.GetAction( "Other", "Save" ) );
+	}
 }
